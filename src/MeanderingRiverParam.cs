@@ -149,9 +149,9 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideWidth() {
-      // The cast is needed because ~ produces an int. The 0xFF mask keeps only the low byte, so
-      // all other presence bits survive.
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (0 % 8)));
+      // ~ produces a negative int. The 0xFF mask keeps only the low byte, so the constant fits in
+      // a byte and all other presence bits survive.
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (0 % 8));
     }
 
     /// <summary>Field number for the "riverSideDepth" field.</summary>
@@ -183,7 +183,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideDepth() {
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (1 % 8)));
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (1 % 8));
     }
 
     /// <summary>Field number for the "riverSideWaveLength" field.</summary>
@@ -215,7 +215,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideWaveLength() {
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (2 % 8)));
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (2 % 8));
     }
 
     /// <summary>Field number for the "riverSideAmplitude" field.</summary>
@@ -247,7 +247,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideAmplitude() {
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (3 % 8)));
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (3 % 8));
     }
 
     /// <summary>Field number for the "riverSideLength" field.</summary>
@@ -279,7 +279,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideLength() {
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (4 % 8)));
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (4 % 8));
     }
 
     /// <summary>Field number for the "ctrlPointCount" field.</summary>
@@ -311,7 +311,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasCtrlPointCount() {
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (5 % 8)));
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (5 % 8));
     }
 
     /// <summary>Field number for the "riverSideShape" field.</summary>
@@ -347,7 +347,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideShape() {
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (6 % 8)));
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (6 % 8));
     }
 
     /// <summary>Field number for the "riverSideStartPointX" field.</summary>
@@ -379,7 +379,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideStartPointX() {
-      has_bits_[0 / 8] &= (byte) (0xFF & ~(1 << (7 % 8)));
+      has_bits_[0 / 8] &= 0xFF & ~(1 << (7 % 8));
     }
 
     /// <summary>Field number for the "riverSideStartPointY" field.</summary>
@@ -413,7 +413,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideStartPointY() {
-      has_bits_[8 / 8] &= (byte) (0xFF & ~(1 << (8 % 8)));
+      has_bits_[8 / 8] &= 0xFF & ~(1 << (8 % 8));
     }
 
     /// <summary>Field number for the "riverSideStartPointZ" field.</summary>
@@ -445,7 +445,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideStartPointZ() {
-      has_bits_[9 / 8] &= (byte) (0xFF & ~(1 << (9 % 8)));
+      has_bits_[9 / 8] &= 0xFF & ~(1 << (9 % 8));
     }
 
     /// <summary>Field number for the "riverSideWidthMultiple" field.</summary>
@@ -479,7 +479,7 @@ namespace BELNEZA.GeoProtoType {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasRiverSideWidthMultiple() {
-      has_bits_[10 / 8] &= (byte) (0xFF & ~(1 << (10 % 8)));
+      has_bits_[10 / 8] &= 0xFF & ~(1 << (10 % 8));
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
